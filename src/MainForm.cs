@@ -112,15 +112,15 @@ namespace NeoByte
                 else
                     this.CenterToScreen();
 
-                // Assigning Size raises SizeChanged, which writes the same values straight back to
-                // App_W and App_H.
+                // Assigning Size raises SizeChanged, which saves nothing before the window is
+                // created.
                 if (appW != 0 && appH != 0)
                     this.Size = new Size(appW, appH);
 
                 //Column sizes
                 if (colW_0 != 0) this.lvMainList.Columns[0].Width = colW_0;
-                // Each width assignment raises ColumnWidthChanged, which saves the width again
-                // under its Col_n_W key.
+                // Each width assignment raises ColumnWidthChanged, which saves nothing before the
+                // window is created.
                 if (colW_1 != 0) this.lvMainList.Columns[1].Width = colW_1;
                 if (colW_2 != 0) this.lvMainList.Columns[2].Width = colW_2;
                 if (colW_3 != 0) this.lvMainList.Columns[3].Width = colW_3;
@@ -175,12 +175,18 @@ namespace NeoByte
 
         private void MainForm_SizeChanged(object sender, System.EventArgs e)
         {
+            // Sizes set before the window is created, such as the designer's scaling in
+            // InitializeComponent, are not saved, so they cannot overwrite the saved size before
+            // InitAppSettings reads it.
+            if (!this.Created) return;
             AppSettings.Save("App_W", this.Width);
             AppSettings.Save("App_H", this.Height);
         }
 
         private void lvMainList_ColumnWidthChanged(object sender, ColumnWidthChangedEventArgs e)
         {
+            // As in MainForm_SizeChanged, the designer's widths are not saved over the saved ones.
+            if (!this.Created) return;
             // The key is built from the index, so column 2 is saved as "Col_2_W", which matches
             // the key InitAppSettings reads back.
             AppSettings.Save("Col_" + e.ColumnIndex + "_W", this.lvMainList.Columns[e.ColumnIndex].Width);
@@ -678,9 +684,9 @@ namespace NeoByte
             {
                 if (MessageBox.Show("Are you sure you want to clear everything?", "Notice", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // Only items are cleared here. The emptied groups and the letter strip stay as
-                    // they are until the next toggleAlpha call.
+                    // toggleAlpha afterwards removes the emptied groups and disables the letters.
                     lvMainList.Items.Clear();
+                    this.toggleAlpha();
                 }
             }
         }
