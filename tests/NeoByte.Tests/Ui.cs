@@ -59,13 +59,14 @@ static class Ui
 
     /// <summary>
     /// Runs the step; each modal dialog that comes up is handed to the next handler, which must
-    /// close it. Fails when a dialog is left without a handler or a handler is left unused.
+    /// close it or open another. Fails when a dialog is left without a handler or a handler is left unused.
     /// </summary>
     public static void Answer(Action step, params Action<Form>[] handlers)
     {
         Queue<Action<Form>> queue = new Queue<Action<Form>>(handlers);
         Form last = null;
         string unexpected = null;
+        Exception failure = null;
         Timer timer = new Timer();
         timer.Interval = 50;
         timer.Tick += (s, e) =>
@@ -75,7 +76,14 @@ static class Ui
             last = top;
             if (queue.Count > 0)
             {
-                queue.Dequeue()(top);
+                // The handler runs from the message loop, not inside the tick, so that a dialog it
+                // opens is answered by the next tick.
+                Action<Form> handler = queue.Dequeue();
+                top.BeginInvoke(new Action(() =>
+                {
+                    try { handler(top); }
+                    catch (Exception ex) { failure = failure ?? ex; top.DialogResult = DialogResult.Cancel; }
+                }));
             }
             else
             {
@@ -86,6 +94,7 @@ static class Ui
         timer.Start();
         try { step(); }
         finally { timer.Stop(); }
+        if (failure != null) throw failure;
         Assert.Null(unexpected);
         Assert.Empty(queue);
     }
