@@ -494,6 +494,17 @@ namespace NeoByte
         private void lvMainList_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             ListItemCheck(lvMainList, e);
+            // Mono's ListView takes no notice of a changed NewValue, so a refused change is undone
+            // once the event is over, without raising ItemCheck again.
+            if (e.NewValue == e.CurrentValue)
+            {
+                this.BeginInvoke(new Action(() =>
+                {
+                    lvMainList.ItemCheck -= lvMainList_ItemCheck;
+                    lvMainList.Items[e.Index].Checked = (e.NewValue == CheckState.Checked);
+                    lvMainList.ItemCheck += lvMainList_ItemCheck;
+                }));
+            }
         }
 
         private void ListItemCheck(ListView list, ItemCheckEventArgs e)
