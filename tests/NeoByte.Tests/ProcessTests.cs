@@ -100,12 +100,12 @@ public class ProcessTests : IDisposable
     public void TickingPatchesTheGameAndUntickingPutsItBack()
     {
         MainForm form = StartHooked();
-        Ui.Add(form, "Game", "patch", Run, "90 90 90");
+        Ui.Add(form, "Game", "patch", Run, "5A A5 5A A5");
         ListViewItem entry = Ui.List(form).Items[0];
 
         entry.Checked = true;
         Assert.True(entry.Checked);
-        Assert.Equal("90 90 90 43 54 65 76 87", GameBytes());
+        Assert.Equal("5A A5 5A A5 54 65 76 87", GameBytes());
         Assert.Equal("1", entry.SubItems[1].Text);
         Assert.Matches("^[0-9A-F]{8,}\n$", entry.ToolTipText);
 
