@@ -45,6 +45,7 @@ namespace NeoByte
             this.lvProcesses.MultiSelect = false;
             this.lvProcesses.Name = "lvProcesses";
             this.lvProcesses.Size = new System.Drawing.Size(300, 300);
+            this.lvProcesses.Sorting = System.Windows.Forms.SortOrder.Ascending;
             this.lvProcesses.TabIndex = 0;
             this.lvProcesses.UseCompatibleStateImageBehavior = false;
             this.lvProcesses.View = System.Windows.Forms.View.Details;

@@ -32,8 +32,6 @@ namespace NeoByte
                 item.Tag = process;
                 lvProcesses.Items.Add(item);
             }
-            lvProcesses.Sorting = SortOrder.Ascending;
-            lvProcesses.Sort();
             lvProcesses.EndUpdate();
         }
 
