@@ -36,6 +36,9 @@ namespace NeoByte
         public MainForm()
         {
             InitializeComponent();
+            // Mono sizes a toolbar text box by its text, so the empty search box would get no
+            // width at all; its designer width, 100, is kept as its least width.
+            this.tboxSearchTitle.TextBox.MinimumSize = new Size(100, 0);
 
             // hookedProc has to exist before the ByteScanner below is built, because ByteScanner
             // receives it by ref.

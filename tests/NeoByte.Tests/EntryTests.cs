@@ -158,6 +158,7 @@ public class EntryTests
         Ui.Add(form, "Zeta", "z");
 
         ToolStripTextBox box = Ui.Get<ToolStripTextBox>(form, "tboxSearchTitle");
+        Assert.Equal(100, box.Width);
         box.Text = "lab";
         Ui.Click(form, "btnSearchTitle");
         Assert.Equal("cheese", Selected(form).Text);
