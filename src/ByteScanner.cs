@@ -26,6 +26,7 @@ namespace NeoByte
             EntryData data = this.mainForm.getSelectedItemEntryData();
             if (data != null) tboxBytes.Text = data.rRawString();
             lboxAddresses.Items.Clear();
+            lblFound.Text = "Found: 0";
         }
 
         private void btnScan_Click(object sender, EventArgs e)

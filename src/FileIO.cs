@@ -45,12 +45,13 @@ namespace NeoByte
                 List<XmlNodeData> items = new List<XmlNodeData>();
                 foreach (XmlNode node in doc.DocumentElement.SelectNodes("entry"))
                 {
-                    // A missing element throws here and is caught below.
+                    // A missing element, or bytes that aren't hex pairs, throw here and are
+                    // caught below, before the caller has cleared its list.
                     items.Add(new XmlNodeData(
                         node["title"].InnerText,
                         node["detail"].InnerText,
-                        node["r_aob"].InnerText,
-                        node["w_aob"].InnerText
+                        new AoB(node["r_aob"].InnerText).rawString(),
+                        new AoB(node["w_aob"].InnerText).rawString()
                         ));
                 }
                 return items;

@@ -562,9 +562,14 @@ namespace NeoByte
                 }
                 else //unchecking the entry
                 {
-                    // The arguments are swapped: the written bytes are searched for and the
-                    // original scan bytes are put back. The result is not checked.
-                    hookedProc.writeAoB(data.w_aob, data.r_aob);
+                    // The arguments are swapped: what the tick left, the write bytes and then the
+                    // scan bytes past them, is searched for and the original scan bytes are put
+                    // back. The write bytes alone, such as "90", also stand in many places that
+                    // were never patched. The result is not checked.
+                    string patched = data.wRawString();
+                    for (int i = data.w_aob.bytes.Length; i < data.r_aob.bytes.Length; i++)
+                        patched += " " + data.r_aob.bytes[i].ToString("X2");
+                    hookedProc.writeAoB(new AoB(patched), data.r_aob);
                     entry.SubItems[1].Text = "";
                     entry.ToolTipText = "";
                 }

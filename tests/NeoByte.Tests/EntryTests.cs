@@ -141,6 +141,8 @@ public class EntryTests
         File.WriteAllText(path, "<entries><entry><title>Alpha</title></entry></entries>");
         form.loadFile(path);
         form.loadFile(path + ".missing");
+        File.WriteAllText(path, "<entries><entry><title>Beta</title><detail>hp</detail><r_aob>9O 90</r_aob><w_aob>EB</w_aob></entry></entries>");
+        form.loadFile(path);
 
         Assert.Equal("Alpha: ammo", Ui.Groups(form));
         Assert.Equal("Unsaved file", Ui.List(form).Columns[0].Text);

@@ -93,6 +93,10 @@ public class ProcessTests : IDisposable
         Assert.Equal(Run, offered);
         Assert.Single(found);
         Assert.Matches("^[0-9A-F]{8,}$", found[0]);
+
+        // Shown again, the emptied list's count is not the last scan's.
+        Ui.Answer(() => Ui.Click(form, "btnAoBScanner"), f => { offered = f.Controls["lblFound"].Text; f.Close(); });
+        Assert.Equal("Found: 0", offered);
         form.Close();
     }
 
@@ -115,6 +119,15 @@ public class ProcessTests : IDisposable
         entry.Checked = false;
         Assert.Equal(Run, GameBytes());
         Assert.Equal("", entry.SubItems[1].Text);
+
+        // Write bytes that stand in many other places: unticking puts back only the patched one.
+        Ui.Add(form, "Game", "nop", Run, "90");
+        ListViewItem nop = Ui.List(form).Items[1];
+        nop.Checked = true;
+        Assert.Equal("90 21 32 43 54 65 76 87", GameBytes());
+        nop.Checked = false;
+        Assert.Equal(Run, GameBytes());
+        Assert.Single(Ui.Get<HookedProcess>(form, "hookedProc").scanAoB(new AoB(Run)));
         form.Close();
     }
 
