@@ -95,8 +95,9 @@ public class ProcessTests : IDisposable
         Assert.Matches("^[0-9A-F]{8,}$", found[0]);
 
         // Shown again, the emptied list's count is not the last scan's.
-        Ui.Answer(() => Ui.Click(form, "btnAoBScanner"), f => { offered = f.Controls["lblFound"].Text; f.Close(); });
-        Assert.Equal("Found: 0", offered);
+        string count = null;
+        Ui.Answer(() => Ui.Click(form, "btnAoBScanner"), f => { count = f.Controls["lblFound"].Text; f.Close(); });
+        Assert.Equal("Found: 0", count);
         form.Close();
     }
 
