@@ -416,13 +416,13 @@ namespace NeoByte
         }
 
         /// <summary>
-        /// key is the group title and value is the row text. The three added subitems line up with
-        /// the Found, Scan and Write columns, since SubItems[0] is the row text itself.
+        /// title is the group title and detail is the row text. The three added subitems line up
+        /// with the Found, Scan and Write columns, since SubItems[0] is the row text itself.
         /// </summary>
-        public ListViewItem addListEntry(string key, string value, ref EntryData data, bool sort)
+        public ListViewItem addListEntry(string title, string detail, ref EntryData data, bool sort)
         {
             ListViewItem entry = new ListViewItem();
-            entry.Text = value;
+            entry.Text = detail;
             entry.SubItems.Add("");
             entry.SubItems.Add(data.rRawString());
             entry.SubItems.Add(data.wRawString());
@@ -430,7 +430,7 @@ namespace NeoByte
             // EntryData.dataFromTag.
             entry.Tag = data;
 
-            int index = indexOfListViewGroup(lvMainList.Groups, key);
+            int index = indexOfListViewGroup(lvMainList.Groups, title);
             if(index != -1)
             {
                 //Group already exists in the list
@@ -442,7 +442,7 @@ namespace NeoByte
             else
             {
                 //Group doesnt exist yet
-                ListViewGroup _lvg = new ListViewGroup(key);
+                ListViewGroup _lvg = new ListViewGroup(title);
                 entry.Group = _lvg;
                 // The group must be in the list's Groups collection for the item to appear under
                 // it.
@@ -538,16 +538,16 @@ namespace NeoByte
                 {
                     // The call searches for the scan bytes and writes the write bytes. The
                     // returned addresses give the count for the Found column.
-                    List<ulong> arr = hookedProc.writeAoB(data.r_aob, data.w_aob);
-                    if (arr != null && arr.Count > 0)
+                    List<ulong> addresses = hookedProc.writeAoB(data.r_aob, data.w_aob);
+                    if (addresses != null && addresses.Count > 0)
                     {
-                        entry.SubItems[1].Text = arr.Count.ToString();
+                        entry.SubItems[1].Text = addresses.Count.ToString();
                         entry.ToolTipText = "";
-                        foreach(ulong i in arr)
+                        foreach(ulong address in addresses)
                         {
                             // Each address is shown in hex padded to eight digits, so 0x1A2B
                             // becomes "00001A2B". Longer addresses are shown in full.
-                            entry.ToolTipText += i.ToString("X").PadLeft(8, '0') + "\n";
+                            entry.ToolTipText += address.ToString("X").PadLeft(8, '0') + "\n";
                         }
                     }
                     else
@@ -763,7 +763,7 @@ namespace NeoByte
                 if(item.Text.Length > 0)
                 {
                     char currAlpha = item.Text[0];
-                    bool add = false;
+                    bool enable = false;
                     foreach (ListViewGroup grp in lvMainList.Groups)
                     {
                         //Cant check if the item is empty
@@ -774,7 +774,7 @@ namespace NeoByte
                             {
                                 // The break stops the scan at the first match, so empty groups
                                 // after it are only collected on the passes for other letters.
-                                add = true;
+                                enable = true;
                                 break;
                             }
                         }
@@ -785,7 +785,7 @@ namespace NeoByte
                         }
                     }
                     // A disabled label shows that no group starts with that letter.
-                    item.Enabled = add;
+                    item.Enabled = enable;
                 }
             }
             // The '#' label stays enabled whatever the headers are, because it always jumps to the
