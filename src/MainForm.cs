@@ -153,7 +153,7 @@ namespace NeoByte
 
             // Both dimensions must be non-zero, so a missing default leaves the current size
             // untouched.
-            if ((appW != 0 && appH != 0))
+            if (appW != 0 && appH != 0)
             {
                 this.Size = new Size(appW, appH);
             }
@@ -601,13 +601,12 @@ namespace NeoByte
                 }
                 if(group != null)
                 {
-                    ListView.ListViewItemCollection _temp = group.Items;
-                    if (_temp.Count > 0)
+                    if (group.Items.Count > 0)
                     {
                         // Only the first row of the chosen group is selected. Focusing the list
                         // makes the selection visible.
-                        _temp[0].Selected = true;
-                        _temp[0].EnsureVisible();
+                        group.Items[0].Selected = true;
+                        group.Items[0].EnsureVisible();
                         lvMainList.Focus();
                     }
                 }
