@@ -75,9 +75,9 @@ namespace NeoByte
         private void InitAppSettings()
         {
             //Default values if restoring defaults
-            AppSettings.Save("Def_App_W", this.Width);
             // The defaults are taken from the designer sizes on every start, before any saved size
             // is applied, so RestoreDefaults always goes back to the designer layout.
+            AppSettings.Save("Def_App_W", this.Width);
             AppSettings.Save("Def_App_H", this.Height);
             AppSettings.Save("Def_Col_0_W", this.lvMainList.Columns[0].Width);
             AppSettings.Save("Def_Col_1_W", this.lvMainList.Columns[1].Width);
@@ -91,8 +91,8 @@ namespace NeoByte
             if(((string)AppSettings.Load("Version")).Equals(this.Text))
             {
                 //Load custom locations
-                int appX = (int)AppSettings.Load("App_X");
                 // A value of 0 for any of these keys counts as "never saved" in the checks below.
+                int appX = (int)AppSettings.Load("App_X");
                 int appY = (int)AppSettings.Load("App_Y");
                 int appW = (int)AppSettings.Load("App_W");
                 int appH = (int)AppSettings.Load("App_H");
@@ -121,9 +121,9 @@ namespace NeoByte
                     this.Size = new Size(appW, appH);
 
                 //Column sizes
-                if (colW_0 != 0) this.lvMainList.Columns[0].Width = colW_0;
                 // Each width assignment raises ColumnWidthChanged, which saves nothing before the
                 // window is created.
+                if (colW_0 != 0) this.lvMainList.Columns[0].Width = colW_0;
                 if (colW_1 != 0) this.lvMainList.Columns[1].Width = colW_1;
                 if (colW_2 != 0) this.lvMainList.Columns[2].Width = colW_2;
                 if (colW_3 != 0) this.lvMainList.Columns[3].Width = colW_3;
